@@ -15,6 +15,35 @@ namespace FrmSetmf_Out
 {
 	public partial class mFrmSETMF_Out : System.Windows.Forms.Form
 	{
+		//コンボボックス：ドロップダウン前の位置・幅
+		private int intSaveTenpoLeft;
+		private int intSaveTenpoSize;
+		private int intSaveDbnriLeft;
+		private int intsaveDbnriSize;
+		private int intSaveBunriLeft;
+		private int intSaveBunriSize;
+		private int intSaveSiireLeft;
+		private int intSaveSiireSize;
+		private int intSaveMakerLeft;
+		private int intSaveMakerSize;
+		private int intSaveClassLeft;
+		private int intSaveClassSize;
+		
+		//コンボボックス：一度に表示する行数 (1～100)
+		private const int C_商品 = 20;
+		//データグリッド：伝票番号の幅
+		private const int C_伝票番号 = 100;
+		
+		//データグリッド：列の表示 (2 TENPO, 3 CD, 4 GYO, 5 JAN, 6 KOSU, 7 UKIN, 8 UKINS, 9 DKIN, 10 DKINS)
+		private bool[] mbln有効 = ModSETMF_Out_Main.gbln有効;
+		private bool mblnDataGridSet;
+		
+		private void mFrmSETMF_Out_Load(System.Object sender, System.EventArgs e)
+		{
+			subコンボボックスデータ設定();
+			subデータグリッド編集(false);
+		}
+		
 		private void cbo09クラス_T_DropDown(System.Object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.ComboBox objCbo09 = (System.Windows.Forms.ComboBox)cbo09クラス_T;
