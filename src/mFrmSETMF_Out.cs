@@ -46,7 +46,7 @@ namespace FrmSetmf_Out
 		
 		private void cbo09クラス_T_DropDown(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo09 = (System.Windows.Forms.ComboBox)cbo09クラス_T;
+			System.Windows.Forms.ComboBox objCbo09 = cbo09クラス_T;
 			// The original left and width are saved so that closing or committing can put the
 			// combo back. The same two fields serve both the class combos, so a restore uses
 			// whatever the most recent drop-down saved.
@@ -67,7 +67,7 @@ namespace FrmSetmf_Out
 		
 		private void cbo09クラス_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo09 = (System.Windows.Forms.ComboBox)cbo09クラス_T;
+			System.Windows.Forms.ComboBox objCbo09 = cbo09クラス_T;
 			// This undoes the widening from the drop-down handler. Refresh repaints the area the
 			// wider list covered.
 			objCbo09.SetBounds(intSaveClassLeft, objCbo09.Top, intSaveClassSize, objCbo09.Height);
@@ -75,7 +75,7 @@ namespace FrmSetmf_Out
 			objCbo09 = null;
             // Focus moves forward from the text box to the next tab stop, wrapping at the end of
             // the form, so the cursor does not land back on the combo.
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt09クラスTo, true, true, true, true);
+            this.SelectNextControl(this.txt09クラスTo, true, true, true, true);
         }
 		
 		private void cbo09クラス_T_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -96,7 +96,7 @@ namespace FrmSetmf_Out
 			this.txt09クラスTo.Text = Strings.Format(Conversions.ToInteger(objRow["CD"]), "####0");
 			this.lbl09クラスNmTo.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt09クラスTo, true, true, true, true);
+            this.SelectNextControl(this.txt09クラスTo, true, true, true, true);
 		}
 		
 		/// <summary>
@@ -368,7 +368,7 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo08 = (System.Windows.Forms.ComboBox)cbo08メーカー_F;
+			System.Windows.Forms.ComboBox objCbo08 = cbo08メーカー_F;
 			// The saved values are shared with the maker "To" combo, so a restore uses whichever
 			// combo dropped down last.
 			intSaveMakerLeft = objCbo08.Left;
@@ -385,12 +385,12 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDrownClode
 			
-			System.Windows.Forms.ComboBox objCbo08 = (System.Windows.Forms.ComboBox)cbo08メーカー_F;
+			System.Windows.Forms.ComboBox objCbo08 = cbo08メーカー_F;
 			// This restores the saved bounds and then moves focus onward from the "From" text box.
 			objCbo08.SetBounds(intSaveMakerLeft, objCbo08.Top, intSaveMakerSize, objCbo08.Height);
 			objCbo08.Refresh();
 			objCbo08 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt08メーカーFrom, true, true, true, true);
+            this.SelectNextControl(this.txt08メーカーFrom, true, true, true, true);
         }
 		
 		private void cbo08メーカー_F_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -399,7 +399,7 @@ namespace FrmSetmf_Out
 			
 			DataRow objRow = ModSETMF_Out_Main.gdtbMaker.Rows[cbo08メーカー_F.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo08 = (System.Windows.Forms.ComboBox)cbo08メーカー_F;
+			System.Windows.Forms.ComboBox objCbo08 = cbo08メーカー_F;
 			objCbo08.SetBounds(intSaveMakerLeft, objCbo08.Top, intSaveMakerSize, objCbo08.Height);
 			objCbo08.Refresh();
 			objCbo08 = null;
@@ -409,14 +409,14 @@ namespace FrmSetmf_Out
 			this.txt08メーカーFrom.Text = Strings.Format(Conversions.ToLong(objRow["CD"]), "####0");
 			this.lbl08メーカーNmFrom.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt08メーカーFrom, true, true, true, true);
+            this.SelectNextControl(this.txt08メーカーFrom, true, true, true, true);
         }
 		
 		private void cbo08メーカー_T_DropDown(System.Object sender, System.EventArgs e)
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo08 = (System.Windows.Forms.ComboBox)cbo08メーカー_T;
+			System.Windows.Forms.ComboBox objCbo08 = cbo08メーカー_T;
 			// The width and left saved here are used again by the close and commit handlers of
 			// this combo.
 			intSaveMakerLeft = objCbo08.Left;
@@ -428,12 +428,12 @@ namespace FrmSetmf_Out
 		
 		private void cbo08メーカー_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo08 = (System.Windows.Forms.ComboBox)cbo08メーカー_T;
+			System.Windows.Forms.ComboBox objCbo08 = cbo08メーカー_T;
 			// This puts the "To" combo back to its saved bounds and moves on past its text box.
 			objCbo08.SetBounds(intSaveMakerLeft, objCbo08.Top, intSaveMakerSize, objCbo08.Height);
 			objCbo08.Refresh();
 			objCbo08 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt08メーカーTo, true, true, true, true);
+            this.SelectNextControl(this.txt08メーカーTo, true, true, true, true);
         }
 		
 		private void cbo08メーカー_T_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -441,7 +441,7 @@ namespace FrmSetmf_Out
 			// The list position is used as a row index into gdtbMaker.
 			DataRow objRow = ModSETMF_Out_Main.gdtbMaker.Rows[cbo08メーカー_T.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo08 = (System.Windows.Forms.ComboBox)cbo08メーカー_T;
+			System.Windows.Forms.ComboBox objCbo08 = cbo08メーカー_T;
 			objCbo08.SetBounds(intSaveMakerLeft, objCbo08.Top, intSaveMakerSize, objCbo08.Height);
 			objCbo08.Refresh();
 			objCbo08 = null;
@@ -450,7 +450,7 @@ namespace FrmSetmf_Out
 			this.txt08メーカーTo.Text = Strings.Format(Conversions.ToInteger(objRow["CD"]), "####0");
 			this.lbl08メーカーNmTo.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt08メーカーTo, true, true, true, true);
+            this.SelectNextControl(this.txt08メーカーTo, true, true, true, true);
         }
 		
 		/// <summary>
@@ -478,7 +478,7 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo07 = (System.Windows.Forms.ComboBox)cbo07仕入_F;
+			System.Windows.Forms.ComboBox objCbo07 = cbo07仕入_F;
 			// The saved values are shared by both supplier combos.
 			intSaveSiireLeft = objCbo07.Left;
 			intSaveSiireSize = objCbo07.Width;
@@ -492,12 +492,12 @@ namespace FrmSetmf_Out
 		
 		private void cbo07仕入_F_DropDownClose(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo07 = (System.Windows.Forms.ComboBox)cbo07仕入_F;
+			System.Windows.Forms.ComboBox objCbo07 = cbo07仕入_F;
 			// This restores the bounds saved when the list opened.
 			objCbo07.SetBounds(intSaveSiireLeft, objCbo07.Top, intSaveSiireSize, objCbo07.Height);
 			objCbo07.Refresh();
 			objCbo07 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt07仕入From, true, true, true, true);
+            this.SelectNextControl(this.txt07仕入From, true, true, true, true);
         }
 		
 		private void cbo07仕入_F_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -505,7 +505,7 @@ namespace FrmSetmf_Out
 			// The row lookup by SelectedIndex relies on direct binding to gdtbSiire.
 			DataRow objRow = ModSETMF_Out_Main.gdtbSiire.Rows[cbo07仕入_F.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo07 = (System.Windows.Forms.ComboBox)cbo07仕入_F;
+			System.Windows.Forms.ComboBox objCbo07 = cbo07仕入_F;
 			objCbo07.SetBounds(intSaveSiireLeft, objCbo07.Top, intSaveSiireSize, objCbo07.Height);
 			objCbo07.Refresh();
 			objCbo07 = null;
@@ -514,14 +514,14 @@ namespace FrmSetmf_Out
 			this.txt07仕入From.Text = Strings.Format(Conversions.ToLong(objRow["CD"]), "#####0");
 			this.lbl07仕入NmFrom.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt07仕入From, true, true, true, true);
+            this.SelectNextControl(this.txt07仕入From, true, true, true, true);
         }
 		
 		private void cbo07仕入_T_DropDown(System.Object sender, System.EventArgs e)
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo07 = (System.Windows.Forms.ComboBox)cbo07仕入_T;
+			System.Windows.Forms.ComboBox objCbo07 = cbo07仕入_T;
 			// The saved values are reused by the close and commit handlers of the supplier "To"
 			// combo.
 			intSaveSiireLeft = objCbo07.Left;
@@ -535,11 +535,11 @@ namespace FrmSetmf_Out
 		
 		private void cbo07仕入_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo07 = (System.Windows.Forms.ComboBox)cbo07仕入_T;
+			System.Windows.Forms.ComboBox objCbo07 = cbo07仕入_T;
 			objCbo07.SetBounds(intSaveSiireLeft, objCbo07.Top, intSaveSiireSize, objCbo07.Height);
 			objCbo07.Refresh();
 			objCbo07 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt07仕入To, true, true, true, true);
+            this.SelectNextControl(this.txt07仕入To, true, true, true, true);
         }
 		
 		private void cbo07仕入_T_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -547,7 +547,7 @@ namespace FrmSetmf_Out
 			// The list position is used as a row index into gdtbSiire.
 			DataRow objRow = ModSETMF_Out_Main.gdtbSiire.Rows[cbo07仕入_T.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo07 = (System.Windows.Forms.ComboBox)cbo07仕入_T;
+			System.Windows.Forms.ComboBox objCbo07 = cbo07仕入_T;
 			objCbo07.SetBounds(intSaveSiireLeft, objCbo07.Top, intSaveSiireSize, objCbo07.Height);
 			objCbo07.Refresh();
 			objCbo07 = null;
@@ -555,7 +555,7 @@ namespace FrmSetmf_Out
 			this.txt07仕入To.Text = Strings.Format(Conversions.ToInteger(objRow["CD"]), "#####0");
 			this.lbl07仕入NmTo.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt07仕入To, true, true, true, true);
+            this.SelectNextControl(this.txt07仕入To, true, true, true, true);
         }
 		
 		/// <summary>
@@ -583,7 +583,7 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo05 = (System.Windows.Forms.ComboBox)cbo05分類_F;
+			System.Windows.Forms.ComboBox objCbo05 = cbo05分類_F;
 			// The saved values are shared by both category combos.
 			intSaveBunriLeft = objCbo05.Left;
 			intSaveBunriSize = objCbo05.Width;
@@ -598,11 +598,11 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDrownClode
 			
-			System.Windows.Forms.ComboBox objCbo05 = (System.Windows.Forms.ComboBox)cbo05分類_F;
+			System.Windows.Forms.ComboBox objCbo05 = cbo05分類_F;
 			objCbo05.SetBounds(intSaveBunriLeft, objCbo05.Top, intSaveBunriSize, objCbo05.Height);
 			objCbo05.Refresh();
 			objCbo05 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt05分類From, true, true, true, true);
+            this.SelectNextControl(this.txt05分類From, true, true, true, true);
         }
 		
 		private void cbo05分類_F_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -611,7 +611,7 @@ namespace FrmSetmf_Out
 			
 			DataRow objRow = ModSETMF_Out_Main.gdtbBunri.Rows[cbo05分類_F.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo05 = (System.Windows.Forms.ComboBox)cbo05分類_F;
+			System.Windows.Forms.ComboBox objCbo05 = cbo05分類_F;
 			objCbo05.SetBounds(intSaveBunriLeft, objCbo05.Top, intSaveBunriSize, objCbo05.Height);
 			objCbo05.Refresh();
 			objCbo05 = null;
@@ -619,7 +619,7 @@ namespace FrmSetmf_Out
 			this.txt05分類From.Text = Strings.Format(Conversions.ToLong(objRow["CD"]), "####0");
 			this.lbl05分類NmFrom.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt05分類From, true, true, true, true);
+            this.SelectNextControl(this.txt05分類From, true, true, true, true);
         }
 		
 		//コンボボックス：分類Ｔ
@@ -627,7 +627,7 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo05 = (System.Windows.Forms.ComboBox)cbo05分類_T;
+			System.Windows.Forms.ComboBox objCbo05 = cbo05分類_T;
 			// The saved values are reused when this combo closes or a selection is committed.
 			intSaveBunriLeft = objCbo05.Left;
 			intSaveBunriSize = objCbo05.Width;
@@ -640,11 +640,11 @@ namespace FrmSetmf_Out
 		
 		private void cbo05分類_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo05 = (System.Windows.Forms.ComboBox)cbo05分類_T;
+			System.Windows.Forms.ComboBox objCbo05 = cbo05分類_T;
 			objCbo05.SetBounds(intSaveBunriLeft, objCbo05.Top, intSaveBunriSize, objCbo05.Height);
 			objCbo05.Refresh();
 			objCbo05 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt05分類To, true, true, true, true);
+            this.SelectNextControl(this.txt05分類To, true, true, true, true);
         }
 		
 		private void cbo05分類_T_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -652,7 +652,7 @@ namespace FrmSetmf_Out
 			// The list position is used as a row index into gdtbBunri.
 			DataRow objRow = ModSETMF_Out_Main.gdtbBunri.Rows[cbo05分類_T.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo05 = (System.Windows.Forms.ComboBox)cbo05分類_T;
+			System.Windows.Forms.ComboBox objCbo05 = cbo05分類_T;
 			objCbo05.SetBounds(intSaveBunriLeft, objCbo05.Top, intSaveBunriSize, objCbo05.Height);
 			objCbo05.Refresh();
 			objCbo05 = null;
@@ -660,7 +660,7 @@ namespace FrmSetmf_Out
 			this.txt05分類To.Text = Strings.Format(Conversions.ToInteger(objRow["CD"]), "####0");
 			this.lbl05分類NmTo.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt05分類To, true, true, true, true);
+            this.SelectNextControl(this.txt05分類To, true, true, true, true);
         }
 		
 		/// <summary>
@@ -688,7 +688,7 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo04 = (System.Windows.Forms.ComboBox)cbo04大分類_F;
+			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_F;
 			// The left is kept in intSaveDbnriLeft and the width in intsaveDbnriSize, and restores
 			// must read these same two fields.
 			intSaveDbnriLeft = objCbo04.Left;
@@ -702,11 +702,11 @@ namespace FrmSetmf_Out
 		
 		private void cbo04大分類_F_DropDownClose(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo04 = (System.Windows.Forms.ComboBox)cbo04大分類_F;
+			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_F;
 			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt04大分類From, true, true, true, true);
+            this.SelectNextControl(this.txt04大分類From, true, true, true, true);
         }
 		
 		private void cbo04大分類_F_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -714,7 +714,7 @@ namespace FrmSetmf_Out
 			// The row lookup by SelectedIndex relies on direct binding to gdtbDbnri.
 			DataRow objRow = ModSETMF_Out_Main.gdtbDbnri.Rows[cbo04大分類_F.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo04 = (System.Windows.Forms.ComboBox)cbo04大分類_F;
+			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_F;
 			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
@@ -722,14 +722,14 @@ namespace FrmSetmf_Out
 			this.txt04大分類From.Text = Strings.Format(Conversions.ToLong(objRow["CD"]), "####0");
 			this.lbl04大分類NmFrom.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt04大分類From, true, true, true, true);
+            this.SelectNextControl(this.txt04大分類From, true, true, true, true);
         }
 		
 		private void cbo04大分類_T_DropDown(System.Object sender, System.EventArgs e)
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo04 = (System.Windows.Forms.ComboBox)cbo04大分類_T;
+			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_T;
 			// The saved values are reused when this combo closes or a selection is committed.
 			intSaveDbnriLeft = objCbo04.Left;
 			intsaveDbnriSize = objCbo04.Width;
@@ -742,11 +742,11 @@ namespace FrmSetmf_Out
 		
 		private void cbo04大分類_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo04 = (System.Windows.Forms.ComboBox)cbo04大分類_T;
+			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_T;
 			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt04大分類To, true, true, true, true);
+            this.SelectNextControl(this.txt04大分類To, true, true, true, true);
         }
 		
 		private void cbo04大分類_T_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -754,7 +754,7 @@ namespace FrmSetmf_Out
 			// The list position is used as a row index into gdtbDbnri.
 			DataRow objRow = ModSETMF_Out_Main.gdtbDbnri.Rows[cbo04大分類_T.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo04 = (System.Windows.Forms.ComboBox)cbo04大分類_T;
+			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_T;
 			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
@@ -762,7 +762,7 @@ namespace FrmSetmf_Out
 			this.txt04大分類To.Text = Strings.Format(Conversions.ToInteger(objRow["CD"]), "####0");
 			this.lbl04大分類NmTo.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt04大分類To, true, true, true, true);
+            this.SelectNextControl(this.txt04大分類To, true, true, true, true);
         }
 		
 		/// <summary>
@@ -790,7 +790,7 @@ namespace FrmSetmf_Out
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo03 = (System.Windows.Forms.ComboBox)cbo03店舗_F;
+			System.Windows.Forms.ComboBox objCbo03 = cbo03店舗_F;
 			// The saved values are shared by both store combos.
 			intSaveTenpoLeft = objCbo03.Left;
 			intSaveTenpoSize = objCbo03.Width;
@@ -801,11 +801,11 @@ namespace FrmSetmf_Out
 		
 		private void cbo03店舗_F_DropDownClose(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo03 = (System.Windows.Forms.ComboBox)cbo03店舗_F;
+			System.Windows.Forms.ComboBox objCbo03 = cbo03店舗_F;
 			objCbo03.SetBounds(intSaveTenpoLeft, objCbo03.Top, intSaveTenpoSize, objCbo03.Height);
 			objCbo03.Refresh();
 			objCbo03 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt03店舗From, true, true, true, true);
+            this.SelectNextControl(this.txt03店舗From, true, true, true, true);
         }
 		
 		private void cbo03店舗_F_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -813,7 +813,7 @@ namespace FrmSetmf_Out
 			// The row lookup by SelectedIndex relies on direct binding to gdtbTenpo.
 			DataRow objRow = ModSETMF_Out_Main.gdtbTenpo.Rows[cbo03店舗_F.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo03 = (System.Windows.Forms.ComboBox)cbo03店舗_F;
+			System.Windows.Forms.ComboBox objCbo03 = cbo03店舗_F;
 			objCbo03.SetBounds(intSaveTenpoLeft, objCbo03.Top, intSaveTenpoSize, objCbo03.Height);
 			objCbo03.Refresh();
 			objCbo03 = null;
@@ -821,14 +821,14 @@ namespace FrmSetmf_Out
 			this.txt03店舗From.Text = Strings.Format(Conversions.ToLong(objRow["CD"]), "####0");
 			this.lbl03店舗NmFrom.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt03店舗From, true, true, true, true);
+            this.SelectNextControl(this.txt03店舗From, true, true, true, true);
         }
 		
 		private void cbo03店舗_T_DropDown(System.Object sender, System.EventArgs e)
 		{
 			//comboDropDown
 			
-			System.Windows.Forms.ComboBox objCbo03 = (System.Windows.Forms.ComboBox)cbo03店舗_T;
+			System.Windows.Forms.ComboBox objCbo03 = cbo03店舗_T;
 			// The saved values are reused when this combo closes or a selection is committed.
 			intSaveTenpoLeft = objCbo03.Left;
 			intSaveTenpoSize = objCbo03.Width;
@@ -841,11 +841,11 @@ namespace FrmSetmf_Out
 		
 		private void cbo03店舗_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.ComboBox objCbo03 = (System.Windows.Forms.ComboBox)cbo03店舗_T;
+			System.Windows.Forms.ComboBox objCbo03 = cbo03店舗_T;
 			objCbo03.SetBounds(intSaveTenpoLeft, objCbo03.Top, intSaveTenpoSize, objCbo03.Height);
 			objCbo03.Refresh();
 			objCbo03 = null;
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt03店舗To, true, true, true, true);
+            this.SelectNextControl(this.txt03店舗To, true, true, true, true);
         }
 		
 		private void cbo03店舗_T_SelectionChangeCommited(System.Object sender, System.EventArgs e)
@@ -853,7 +853,7 @@ namespace FrmSetmf_Out
 			// The list position is used as a row index into gdtbTenpo.
 			DataRow objRow = ModSETMF_Out_Main.gdtbTenpo.Rows[cbo03店舗_T.SelectedIndex];
 			
-			System.Windows.Forms.ComboBox objCbo03 = (System.Windows.Forms.ComboBox)cbo03店舗_T;
+			System.Windows.Forms.ComboBox objCbo03 = cbo03店舗_T;
 			objCbo03.SetBounds(intSaveTenpoLeft, objCbo03.Top, intSaveTenpoSize, objCbo03.Height);
 			objCbo03.Refresh();
 			objCbo03 = null;
@@ -863,7 +863,7 @@ namespace FrmSetmf_Out
 			this.txt03店舗To.Text = Strings.Format(Conversions.ToInteger(objRow["CD"]), "####0");
 			this.lbl03店舗NmTo.Text = objRow["NM"].ToString();
 
-            this.SelectNextControl((System.Windows.Forms.Control)this.txt03店舗To, true, true, true, true);
+            this.SelectNextControl(this.txt03店舗To, true, true, true, true);
         }
 	}
 }
