@@ -1,13 +1,10 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using FrmSetmf_Out;
 using GrapeCity.ActiveReports.Converters;
 using GrapeCity.ActiveReports.Export.Pdf;
 using GrapeCity.ActiveReports.Viewer.Win;
-using Microsoft.CSharp;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
