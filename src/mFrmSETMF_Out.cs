@@ -180,7 +180,6 @@ namespace FrmSetmf_Out
 			int ii;
 			
 			System.Windows.Forms.DataGridViewTextBoxColumn objCol = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			System.Windows.Forms.DataGridViewButtonColumn clmButton = new System.Windows.Forms.DataGridViewButtonColumn();
 			
 			if (blnOver)
 			{
@@ -196,7 +195,7 @@ namespace FrmSetmf_Out
 			
 			// Columns are removed from the last one backward so the remaining indexes stay valid
 			// while the collection shrinks.
-			for (ii = this.dgvBody.Columns.Count - 1; ii >= 0; ii += -1)
+			for (ii = this.dgvBody.Columns.Count - 1; ii >= 0; ii--)
 			{
                 this.dgvBody.Columns.RemoveAt(ii);
 			}
