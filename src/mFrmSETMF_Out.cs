@@ -16,7 +16,7 @@ namespace FrmSetmf_Out
 		private int intSaveTenpoLeft;
 		private int intSaveTenpoSize;
 		private int intSaveDbnriLeft;
-		private int intsaveDbnriSize;
+		private int intSaveDbnriSize;
 		private int intSaveBunriLeft;
 		private int intSaveBunriSize;
 		private int intSaveSiireLeft;
@@ -685,10 +685,10 @@ namespace FrmSetmf_Out
 			//comboDropDown
 			
 			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_F;
-			// The left is kept in intSaveDbnriLeft and the width in intsaveDbnriSize, and restores
+			// The left is kept in intSaveDbnriLeft and the width in intSaveDbnriSize, and restores
 			// must read these same two fields.
 			intSaveDbnriLeft = objCbo04.Left;
-			intsaveDbnriSize = objCbo04.Width;
+			intSaveDbnriSize = objCbo04.Width;
 			objCbo04.SetBounds(this.txt04大分類From.Left, objCbo04.Top, (intSaveDbnriLeft - this.txt04大分類From.Left) + objCbo04.Size.Width, objCbo04.Height);
 			objCbo04.MaxDropDownItems = C_商品;
 			objCbo04 = null;
@@ -699,7 +699,7 @@ namespace FrmSetmf_Out
 		private void cbo04大分類_F_DropDownClose(System.Object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_F;
-			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
+			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intSaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
             this.SelectNextControl(this.txt04大分類From, true, true, true, true);
@@ -711,7 +711,7 @@ namespace FrmSetmf_Out
 			DataRow objRow = ModSETMF_Out_Main.gdtbDbnri.Rows[cbo04大分類_F.SelectedIndex];
 			
 			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_F;
-			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
+			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intSaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
 			
@@ -728,7 +728,7 @@ namespace FrmSetmf_Out
 			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_T;
 			// The saved values are reused when this combo closes or a selection is committed.
 			intSaveDbnriLeft = objCbo04.Left;
-			intsaveDbnriSize = objCbo04.Width;
+			intSaveDbnriSize = objCbo04.Width;
 			objCbo04.SetBounds(this.txt04大分類To.Left, objCbo04.Top, (intSaveDbnriLeft - this.txt04大分類To.Left) + objCbo04.Size.Width, objCbo04.Height);
 			objCbo04.MaxDropDownItems = C_商品;
 			objCbo04 = null;
@@ -739,7 +739,7 @@ namespace FrmSetmf_Out
 		private void cbo04大分類_T_DropDownClosed(System.Object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_T;
-			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
+			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intSaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
             this.SelectNextControl(this.txt04大分類To, true, true, true, true);
@@ -751,7 +751,7 @@ namespace FrmSetmf_Out
 			DataRow objRow = ModSETMF_Out_Main.gdtbDbnri.Rows[cbo04大分類_T.SelectedIndex];
 			
 			System.Windows.Forms.ComboBox objCbo04 = cbo04大分類_T;
-			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intsaveDbnriSize, objCbo04.Height);
+			objCbo04.SetBounds(intSaveDbnriLeft, objCbo04.Top, intSaveDbnriSize, objCbo04.Height);
 			objCbo04.Refresh();
 			objCbo04 = null;
 			
