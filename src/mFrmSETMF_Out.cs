@@ -176,7 +176,7 @@ namespace FrmSetmf_Out
 			//subDataGridEdit
 			
 			double sngGRID;
-			int iKKK = 0;
+			int int挿入位置 = 0;
 			int ii;
 			
 			System.Windows.Forms.DataGridViewTextBoxColumn objCol = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -322,15 +322,15 @@ namespace FrmSetmf_Out
 					
 					if (objCol != null)
 					{
-                        // Inserting at the running count iKKK keeps the columns contiguous in flag
+                        // Inserting at the running count int挿入位置 keeps the columns contiguous in flag
                         // order, so a disabled flag leaves no gap.
-                        this.dgvBody.Columns.Insert(iKKK, objCol);
+                        this.dgvBody.Columns.Insert(int挿入位置, objCol);
 
                         // objCol is cleared so that a later index with no matching case cannot
                         // insert the same column a second time.
                         objCol = null;
 
-                        iKKK += 1;
+                        int挿入位置 += 1;
                     }
 				}
 			}
